@@ -1,0 +1,12 @@
+namespace Worker.Services.Logging;
+
+/// <summary>
+/// Holds no state or behaviour.
+/// </summary>
+public class LoggingService
+{
+    public LoggingService()
+    {
+        
+    }
+}
