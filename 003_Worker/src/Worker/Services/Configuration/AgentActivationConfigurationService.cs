@@ -42,7 +42,7 @@ namespace Worker.Services.Configuration
             _logger = logger;
         }
 
-        public async Task<(bool result, string error)> SaveActivationConfiguration(PersistConfiguration UiParameters)
+        public async Task<(bool, string)> SaveActivationConfiguration(PersistConfiguration UiParameters)
         {
             Windows.MachineData _MachineMachineData;
 

@@ -90,7 +90,7 @@ namespace Worker.Services.Quartz
                 {"allFiles", allFiles}
             };
             
-            var DataMap = new JobDataMap(data);
+            var DataMap = new JobDataMap((IDictionary<string, object>)data);
 
             // The data map is attached to this one-off trigger, so each run gets its own
             // arguments.

@@ -10,7 +10,6 @@ using Worker.Services.Windows;
 using Newtonsoft.Json;
 using System.Net;
 using System.Linq;
-using Shared.Models.AgentActivation;
 using Shared.Models.IPC;
 using Microsoft.Net.Http.Headers;
 using System.Reflection;

@@ -1,0 +1,9 @@
+using System;
+
+namespace Worker.Services.Windows
+{
+    public class MachineData
+    {
+        public Guid MachineId { get; set; }
+    }
+}
