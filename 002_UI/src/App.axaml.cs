@@ -7,6 +7,7 @@ using Avalonia.ReactiveUI;
 using Avalonia.Themes.Fluent;
 using Microsoft.Extensions.Configuration;
 using ReactiveUI;
+using Refit;
 using Serilog;
 using Shared;
 using Splat;
@@ -17,6 +18,7 @@ using UI.Services;
 using UI.Services.WorkerIPC;
 using UI.ViewModels;
 using UI.Views;
+using ILogger = Serilog.ILogger;
 
 namespace UI
 {
@@ -195,7 +197,7 @@ namespace UI
             Locator.CurrentMutable.RegisterConstant(new AutoDataTemplateBindingHook(), typeof(IPropertyBindingHook));
 
             // ReactiveUI main-thread work runs on Avalonia's UI dispatcher.
-            RxApp.MainThreadScheduler = Avalonia.Threading.AvaloniaScheduler.Instance;
+            RxApp.MainThreadScheduler = AvaloniaScheduler.Instance;
         
             var container = containerBuilder.Build();
             

@@ -48,7 +48,7 @@ app.MapPost("/api/odata/DFeSyncAgents/UploadXml", async (HttpRequest request, IC
     IFormFile? file = (await request.ReadFormAsync()).Files["NFeXML"];
     if (file is null)
         return Results.BadRequest("Parte NFeXML ausente.");
-    string folder = Directory.CreateDirectory(configuration["UploadFolder"] ?? "Uploads").FullName;
+    string folder = Directory.CreateDirectory(configuration["UploadFolder"] ?? Path.Combine(AppContext.BaseDirectory, "Uploads")).FullName;
     using (FileStream stream = File.Create(Path.Combine(folder, Path.GetFileName(file.FileName))))
         await file.CopyToAsync(stream);
     board.Print($"Arquivo recebido ({request.Query["ExecutionLogId"]}): {file.FileName}, {file.Length} bytes.");

@@ -13,7 +13,7 @@ public class CallWorkerService : ICallWorkerService
     /// A new client is created per call; the destination must map to a known endpoint or
     /// NotImplementedException is thrown first.
     /// </summary>
-    public async Task SendData<T>(T? Item, WorkerDestination destination)
+    public async Task SendData<T>(T? Item, WorkerDestination destination) where T : class
     {
         var restClient = new RestClient(_getDestination(destination));
         var request = new RestRequest();

@@ -1,5 +1,5 @@
 using ReactiveUI;
-using ReactiveUI.Fody.Helpers;
+using ReactiveUI.SourceGenerators;
 using System;
 using UI.Pages.Models;
 
@@ -9,19 +9,19 @@ namespace UI.ViewModels;
 /// Aggregates the three page models and mirrors the configuration page's loading flag for the
 /// shell.
 /// </summary>
-public class MainViewViewModel : ReactiveObject
+public partial class MainViewViewModel : ReactiveObject
 {
     [Reactive]
-    public ConfigurationPageModel ConfigurationPageModel { get; set; }
+    public partial ConfigurationPageModel ConfigurationPageModel { get; set; }
 
     [Reactive]
-    public LogsPageModel LogsPageModel { get; set; }
+    public partial LogsPageModel LogsPageModel { get; set; }
 
     [Reactive]
-    public AboutPageModel AboutPageModel { get; set; }
+    public partial AboutPageModel AboutPageModel { get; set; }
 
     [Reactive]
-    public bool IsLoading { get; set; }
+    public partial bool IsLoading { get; set; }
 
     public MainViewViewModel(ConfigurationPageModel ConfigurationPageModel, AboutPageModel AboutPageModel, LogsPageModel LogsPageModel)
     {

@@ -1,13 +1,13 @@
 using ReactiveUI;
-using ReactiveUI.Fody.Helpers;
+using ReactiveUI.SourceGenerators;
 using System;
 
 namespace UI.ViewModels;
 
-public class ModalWindowViewModel : ReactiveObject
+public partial class ModalWindowViewModel : ReactiveObject
 {
     [Reactive]
-    public string Text { get; set; }
+    public partial string Text { get; set; }
     public event EventHandler? ClosingRequest;
     /// <summary>
     /// Raises ClosingRequest; a no-op when nobody has subscribed.

@@ -3,7 +3,7 @@ using System.Linq.Expressions;
 using System.Reactive.Disposables;
 using System.Threading.Tasks;
 using ReactiveUI;
-using ReactiveUI.Fody.Helpers;
+using ReactiveUI.SourceGenerators;
 using ReactiveUI.Validation.Extensions;
 using ReactiveUI.Validation.Helpers;
 using Serilog;
@@ -13,7 +13,7 @@ using UI.Services.WorkerIPC;
 
 namespace UI.Pages.Models;
 
-public class ConfigurationPageModel : ReactiveValidationObject, IActivatableViewModel
+public partial class ConfigurationPageModel : ReactiveValidationObject, IActivatableViewModel
 {
     private readonly ICallWorkerService _callWorkerService;
     private readonly IModalDialogService _dialogService;
@@ -21,16 +21,16 @@ public class ConfigurationPageModel : ReactiveValidationObject, IActivatableView
     private readonly IConfigurationApi _ConfigurationApi;
 
     [Reactive]
-    public string Token { get; set; }
+    public partial string Token { get; set; }
 
     [Reactive]
-    public bool Config { get; set; }
+    public partial bool Config { get; set; }
 
     [Reactive]
-    public string ConfigProcess { get; set; }
+    public partial string ConfigProcess { get; set; }
 
     [Reactive]
-    public bool IsLoading { get; set; }
+    public partial bool IsLoading { get; set; }
 
 
     /// <summary>
@@ -53,7 +53,7 @@ public class ConfigurationPageModel : ReactiveValidationObject, IActivatableView
 
 
         // Runs on every activation, so returning to the page reads the stored token again.
-        this.WhenActivated(async disposables =>
+        this.WhenActivated(async (CompositeDisposable disposables) =>
         {
             // Run when the view model is activated
             await OnLoad();

@@ -1,0 +1,6 @@
+namespace UI.Services;
+
+public interface ISettingsService
+{
+    string Url { get; set; }
+}
