@@ -35,7 +35,8 @@ public sealed class WorkerProcesses
         // The worker keeps its activation in ./Config/ beside itself, so it runs from a copy of its own.
         string workerFolder = Directory.CreateTempSubdirectory().FullName;
         CopyFolder(Path.Combine(root, "003_Worker/src/bin", configuration, "net10.0"), workerFolder);
-        Directory.Delete(Path.Combine(workerFolder, "Config"), true);
+        if (Directory.Exists(Path.Combine(workerFolder, "Config")))
+            Directory.Delete(Path.Combine(workerFolder, "Config"), true);
         File.WriteAllText(Path.Combine(workerFolder, "serverSettings.json"), $$"""{ "Kestrel": { "EndPoints": { "Http": { "Url": "{{WorkerUrl}}" } } } }""");
         File.WriteAllText(Path.Combine(workerFolder, "appsettings.json"),
             $$"""{ "AppSettingBaseConfiguration": { "LanvoBexEndPoint": "{{serverUrl}}/api/", "FilePath": "./Config/", "FileName": "agent.config" } }""");
