@@ -1,10 +1,13 @@
 using System.Net.Http.Json;
 using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.Extensions.DependencyInjection;
 using Quartz;
 using Quartz.Impl.Matchers;
+using Shared.BussinessLogic.Models;
 using Shared.Models.IPC;
 using Worker.Services.Hosted;
 using Worker.Services.Quartz;
+using Worker.Services.UploadFile;
 
 namespace Worker.Tests;
 
@@ -65,6 +68,26 @@ public class HubTests
         string[] missing = _fixture.ServerPrinted.Where(line => line.StartsWith("[w7-missing]")).ToArray();
         Assert.Equal("[w7-missing] (5) O Diretório configurado para Upload não existe no ambiente de Execução do Agente.", missing[^2]);
         Assert.EndsWith("[final]", missing[^1]);
+    }
+
+    [Fact]
+    public async Task UploadXml_logs_an_error_for_a_file_the_server_refused_or_never_received()
+    {
+        await _fixture.WorkerClient.PostAsJsonAsync("api/Configuration", new PersistConfiguration { Token = "token-w7-erro" });
+        string folder = Directory.CreateTempSubdirectory().FullName;
+        File.WriteAllText(Path.Combine(folder, "nota.xml"), "<NFe/>");
+
+        // The worker itself answers 404 to the upload address; nothing listens on a free port.
+        foreach (string endPoint in new[] { $"{_fixture.WorkerClient.BaseAddress}api/", $"http://127.0.0.1:{WorkerFixture.FreePort()}/api/" })
+        {
+            var service = ActivatorUtilities.CreateInstance<UploadXmlService>(_fixture.Worker.Services, new AppSettingBaseConfiguration { LanvoBexEndPoint = endPoint });
+            var log = new List<string>();
+            service.OnLog += (_, e) => log.Add(e.Message!);
+
+            await service.UploadAsync(folder, false, "w7-erro", true);
+
+            Assert.Contains(log, message => message.StartsWith("Ocorreu um erro ao tentar enviar o arquivo 'nota.xml'"));
+        }
     }
 
     [Fact]

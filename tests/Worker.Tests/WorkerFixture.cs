@@ -82,7 +82,7 @@ public sealed class WorkerFixture : IDisposable
         return condition();
     }
 
-    private static int FreePort()
+    public static int FreePort()
     {
         var listener = new TcpListener(System.Net.IPAddress.Loopback, 0);
         listener.Start();

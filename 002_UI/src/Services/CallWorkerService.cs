@@ -10,12 +10,12 @@ public class CallWorkerService : ICallWorkerService
 {
     public ISettingsService SettingsService { get; set; }
     /// <summary>
-    /// A new client is created per call; the destination must map to a known endpoint or
-    /// NotImplementedException is thrown first.
+    /// A new client is created per call and disposed after it; the destination must map to a
+    /// known endpoint or NotImplementedException is thrown first.
     /// </summary>
     public async Task SendData<T>(T? Item, WorkerDestination destination) where T : class
     {
-        var restClient = new RestClient(_getDestination(destination));
+        using var restClient = new RestClient(_getDestination(destination));
         var request = new RestRequest();
 
         request.Method = Method.Post;
@@ -38,7 +38,7 @@ public class CallWorkerService : ICallWorkerService
 
     public async Task<T> ReadData<T>(WorkerDestination origin)
     {
-        var restClient = new RestClient(_getDestination(origin));
+        using var restClient = new RestClient(_getDestination(origin));
         var request = new RestRequest();
 
         request.Method = Method.Get;

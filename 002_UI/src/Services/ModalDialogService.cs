@@ -28,13 +28,15 @@ public class ModalDialogService : IModalDialogService
         if (window != null)
         {
             window.ViewModel.Text = text;
-            // A handler is added on every call and never removed, so repeated warnings stack
+            // The handler is removed once the dialog returns, so repeated warnings do not stack
             // handlers on the same view model.
-            window.ViewModel.ClosingRequest += (sender, e) =>
+            EventHandler closingRequest = (sender, e) =>
             {
                 (_modalWindow.Value).Hide();
             };
+            window.ViewModel.ClosingRequest += closingRequest;
             await window.ShowDialog<ModalWindowViewModel>(_mainWindow.Value);
+            window.ViewModel.ClosingRequest -= closingRequest;
         }
     }
 }

@@ -19,6 +19,7 @@ public partial class ConfigurationPageModel : ReactiveValidationObject, IActivat
     private readonly IModalDialogService _dialogService;
     private readonly ILogger _logger;
     private readonly IConfigurationApi _ConfigurationApi;
+    private ValidationHelper? tokenValidation;
 
     [Reactive]
     public partial string Token { get; set; }
@@ -61,13 +62,13 @@ public partial class ConfigurationPageModel : ReactiveValidationObject, IActivat
     }
 
     /// <summary>
-    /// Each call registers the Token rule again and returns whether Token currently passes it.
+    /// The first call registers the Token rule; each call returns whether Token currently passes it.
     /// Null, empty or whitespace fails.
     /// </summary>
     private bool initValidations()
     {
         // Make sure that the Token property always has a valid value.
-        var tokenValidation = this.ValidationRule(
+        tokenValidation ??= this.ValidationRule(
             viewModel => viewModel.Token,
             token =>
             {

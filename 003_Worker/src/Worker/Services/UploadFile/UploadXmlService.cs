@@ -239,10 +239,16 @@ namespace Worker.Services.UploadFile
 
                         await RaiseOnLog(Enum.SyncOperationLogLevel.Trace, "Nota não Importada para o arquivo " + file.Name + ".Resultado da Requisição de Upload:" + responseContent);
                     }
+                    else
+                    {
+                        throw new HttpRequestException($"O servidor recusou o arquivo (Status:{(int)response.StatusCode} {response.StatusCode}).", null, response.StatusCode);
+                    }
                 }
                 catch (Exception ex)
                 {
                     _logger.Error("Ocorreu um erro ao tentar conectar ao portal para enviar uma nota (Arquivo:" + file.FullName + ") : Erro " + ex.Message);
+                    // Rethrown so UploadAsync logs the failure and leaves the file unmarked.
+                    throw;
                 }
             }
 

@@ -20,6 +20,7 @@ namespace Worker.Services.Quartz.Jobs
         {
             _logger = logger;
             _autoUpdateService = autoUpdateService;
+            SetInDebuging();
         }
 
         [Conditional("DEBUG")]
