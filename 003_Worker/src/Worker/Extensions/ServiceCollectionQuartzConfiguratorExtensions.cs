@@ -19,13 +19,13 @@ namespace Worker.Extensions
             string JobName = typeof(T).Name;
 
             // Try and load the schedule from configuration
-            string JobKey = $"Quartz:{JobName}";
+            string configKey = $"Quartz:{JobName}";
 
             // The configured cron value is read but the trigger below uses the fixed 3-minute
             // interval.
-            string? cronSchedule = config[JobKey];
+            string? cronSchedule = config[configKey];
 
-            global::Quartz.JobKey jobKey = new global::Quartz.JobKey(JobName);
+            JobKey jobKey = new JobKey(JobName);
 
             // Register the job with the DI container
             quartz.AddJob<T>(opts => opts

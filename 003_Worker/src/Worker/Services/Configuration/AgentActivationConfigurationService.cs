@@ -44,9 +44,9 @@ namespace Worker.Services.Configuration
 
         public async Task<(bool, string)> SaveActivationConfiguration(PersistConfiguration UiParameters)
         {
-            Windows.MachineData _MachineMachineData;
+            Windows.MachineData _MachineData;
 
-            try { _MachineMachineData = _windowsService.GetMachineData(); }
+            try { _MachineData = _windowsService.GetMachineData(); }
             catch (Exception ex)
             {
                 return (false, ex.Message);
@@ -57,14 +57,14 @@ namespace Worker.Services.Configuration
             PriraRioContainer PreAuthenticatedPriraRioContainer = PriraRioContainer.CreatePreActivateInstance(
                 _AppSettingsConfiguration.LanvoBexEndPoint,
                 UiParameters.Token,
-                _MachineMachineData.MachineId
+                _MachineData.MachineId
             );
 
             try
             {
                 // Settings are written only after the server accepts activation, so a rejected
                 // token is never saved.
-                var _CmdActivation = PreAuthenticatedPriraRioContainer.DFeSyncAgents.Activate(_MachineMachineData.MachineId);
+                var _CmdActivation = PreAuthenticatedPriraRioContainer.DFeSyncAgents.Activate(_MachineData.MachineId);
 
                 await _CmdActivation.ExecuteAsync();
             }
@@ -107,9 +107,7 @@ namespace Worker.Services.Configuration
 
             if (File.Exists(persistedConfigFile))
             {
-                var text = await File.ReadAllTextAsync(persistedConfigFile);
-
-                _PersistedConfiguration = text;
+                _PersistedConfiguration = await File.ReadAllTextAsync(persistedConfigFile);
             }
 
             if (string.IsNullOrEmpty(_PersistedConfiguration))
@@ -117,9 +115,7 @@ namespace Worker.Services.Configuration
 
             // If decryption fails it yields an empty string, and deserializing that gives null,
             // treated as not yet activated.
-            var decrypted = _encryptService.Decrypt<PersistConfiguration>(_PersistedConfiguration);
-
-            return decrypted;
+            return _encryptService.Decrypt<PersistConfiguration>(_PersistedConfiguration);
         }
     }
 }

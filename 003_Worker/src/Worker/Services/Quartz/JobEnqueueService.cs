@@ -20,7 +20,7 @@ namespace Worker.Services.Quartz
         /// Shared key: EnsureExistsUploadXmlJob registers the durable job under it and
         /// EnqueueExecuteNowUploadXmlJob triggers it by the same key.
         /// </summary>
-        private static readonly JobKey UploadJobName = new JobKey("UploadXml", "XmlSync");
+        private static readonly JobKey UploadJobKey = new JobKey("UploadXml", "XmlSync");
 
         public JobEnqueueService(ISchedulerFactory schedulerFactory)
         {
@@ -78,7 +78,7 @@ namespace Worker.Services.Quartz
         {
             var _Scheduler = await _SchedulerFactory.GetScheduler();
 
-            if (!await _Scheduler.CheckExists(UploadJobName))
+            if (!await _Scheduler.CheckExists(UploadJobKey))
                 throw new InvalidOperationException("Job do UploadXml não registrada no Scheduler.");
 
             // These keys must match the names UploadXmlJob reads back from the trigger's
@@ -94,7 +94,7 @@ namespace Worker.Services.Quartz
 
             // The data map is attached to this one-off trigger, so each run gets its own
             // arguments.
-            await _Scheduler.TriggerJob(UploadJobName, DataMap);
+            await _Scheduler.TriggerJob(UploadJobKey, DataMap);
         }
 
         public static void EnsureExistsUploadXmlJob(IServiceCollectionQuartzConfigurator serviceCollectionQuartzConfigurator)
@@ -102,7 +102,7 @@ namespace Worker.Services.Quartz
             serviceCollectionQuartzConfigurator
              .AddJob<UploadXmlJob>(j => j
                  .StoreDurably()
-                 .WithIdentity(UploadJobName)
+                 .WithIdentity(UploadJobKey)
                  .WithDescription("Tarefa de execução de Upload de Xml para o Servidor")
              );
         }

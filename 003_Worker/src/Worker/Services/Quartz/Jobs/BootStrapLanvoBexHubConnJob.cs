@@ -20,11 +20,11 @@ namespace Worker.Services.Quartz.Jobs
 
         public async Task Execute(IJobExecutionContext context)
         {
-            var CloseTask = await _AlwaysConnectedOnLanvoBexServerHubService.BootStrap();
+            var connected = await _AlwaysConnectedOnLanvoBexServerHubService.BootStrap();
 
             // BootStrap returns true when connected or already connecting; the retry trigger is
             // then removed, and a later Closed event queues a new one.
-            if (CloseTask)
+            if (connected)
             {
                 await context.Scheduler.UnscheduleJob(context.Trigger.Key);
             }
