@@ -66,10 +66,7 @@ namespace Worker.Services.Encrypt
                             Buffer.BlockCopy(encrypted, 0, result, iv.Length, encrypted.Length);
 
                             // Converte para Base64 para garantir que possa ser armazenado como string
-                            string base64 = Convert.ToBase64String(result);
-                            byte[] bytesss = Convert.FromBase64String(base64);
-
-                            return base64;
+                            return Convert.ToBase64String(result);
                         }
                     }
                 }

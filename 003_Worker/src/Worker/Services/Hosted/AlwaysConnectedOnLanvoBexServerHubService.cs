@@ -125,7 +125,7 @@ namespace Worker.Services.Hosted
                     // The old connection is disposed before a new one is built so the handlers and
                     // client methods are not registered twice.
                     if (_EdocHubConnection is not null)
-                        await _EdocHubConnection.DisposeAsync().AsTask();
+                        await _EdocHubConnection.DisposeAsync();
 
                     _Logger.Debug("Garantindo que a Conexão com o Hub do EdocFácil esta atualizada com Token Correto.");
 
@@ -179,7 +179,7 @@ namespace Worker.Services.Hosted
 
             await RegisterClientMethods(_EdocHubConnection);
 
-            return await Task.FromResult(_EdocHubConnection);
+            return _EdocHubConnection;
         }
 
         private async Task RegisterClientMethods(HubConnection LanvoBexHubConnection)
@@ -251,7 +251,7 @@ namespace Worker.Services.Hosted
             }
         }
 
-        public HubConnection? GetHubConnection { get => _EdocHubConnection is not null ? _EdocHubConnection : null; }
+        public HubConnection? GetHubConnection { get => _EdocHubConnection; }
 
         /// <summary>
         /// Streams the upload service's log events to the hub while the upload runs; the stream
@@ -302,7 +302,7 @@ namespace Worker.Services.Hosted
             {
                // Completing with the exception passes the failure to the server stream before
                // rethrowing.
-               var complete = channel.Writer.TryComplete(ex);
+               channel.Writer.TryComplete(ex);
 
                 throw;
             }
