@@ -6,7 +6,7 @@ namespace UI;
 
 public class SingleInstanceHelper
 {
-    private static Mutex? _m;
+    private static Mutex? _mutex;
 
     public static int EnsureNotAlreadyRunning(Func<int> startupAction)
     {
@@ -14,14 +14,14 @@ public class SingleInstanceHelper
         var name = "Global\\" + Assembly.GetCallingAssembly().FullName;
 
         // Only one instance can be allowed
-        if (Mutex.TryOpenExisting(name, out _m))
+        if (Mutex.TryOpenExisting(name, out _mutex))
         {
             // Another copy already holds the mutex.
             return -1;
         }
 
         // Kept in a static field so the mutex lives as long as the process.
-        _m = new Mutex(true, name);
+        _mutex = new Mutex(true, name);
 
         return startupAction();
     }

@@ -32,7 +32,7 @@ public class ModalDialogService : IModalDialogService
             // handlers on the same view model.
             EventHandler closingRequest = (sender, e) =>
             {
-                (_modalWindow.Value).Hide();
+                _modalWindow.Value.Hide();
             };
             window.ViewModel.ClosingRequest += closingRequest;
             await window.ShowDialog<ModalWindowViewModel>(_mainWindow.Value);
